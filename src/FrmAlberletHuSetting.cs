@@ -180,7 +180,7 @@ namespace Obsalin
             this.LblOptions.Text = t.Options;
             this.IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
             this.LblInterval.Text = t.Interval;
-            this.LblIntervalList.Text = t.GetDetail;
+            this.LblIntervalList.Text = t.IntervalList;
             this.LblIntervalNextPage.Text = t.NextPage;
             this.LblIntervalDetail.Text = t.GetDetail;
             this.LblSecond1.Text = t.Seconds;

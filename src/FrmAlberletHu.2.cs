@@ -77,17 +77,13 @@ namespace Obsalin
             File.WriteAllText(Program.SessionFile(Session.Code), JsonConvert.SerializeObject(Session));
         }
 
-        /// <summary>
-        /// Waits a random number of seconds from min to max, then opens the page; null once the run
-        /// is stopped.
-        /// </summary>
+        /// <summary>Waits a random number of seconds from min to max, then opens the page unless the run is stopped.</summary>
         async Task<IDocument> OpenPage(IBrowsingContext context, string url, int min, int max)
         {
             Waiting.Visible = true;
             await Task.Delay(1000 * random.Next(min, max + 1));
             HideWaitingIndicator();
-            var page = Session.IsProcessing ? await context.OpenAsync(url) : null;
-            return Session.IsProcessing ? page : null;
+            return Session.IsProcessing ? await context.OpenAsync(url) : null;
         }
 
         /// <summary>Takes the ads' links from the list pages, then the advertisers from the ad pages.</summary>
@@ -104,7 +100,7 @@ namespace Obsalin
                     bool first = Session.Page == 1;
                     var list = await OpenPage(context, site + "/" + Session.Category + "?page=" + Session.Page,
                         first ? cfg.IntervalListMin : cfg.IntervalNextPageMin, first ? cfg.IntervalListMax : cfg.IntervalNextPageMax);
-                    if (list == null) return;
+                    if (!Session.IsProcessing) return;
                     var ads = list.QuerySelectorAll<IHtmlAnchorElement>("a.ad").ToList();
                     if (ads.Count == 0) break;
                     foreach (var ad in ads.Take(Session.TargetLimit - Session.Targets.Count))
@@ -116,7 +112,7 @@ namespace Obsalin
                 foreach (var target in Session.Targets)
                 {
                     var page = await OpenPage(context, target.Url, cfg.IntervalDetailMin, cfg.IntervalDetailMax);
-                    if (page == null) return;
+                    if (!Session.IsProcessing) return;
                     if (page.StatusCode != HttpStatusCode.OK)
                     {
                         Session.Logs.Add(new Log { Time = DateTime.Now, Url = target.Url, Status = (int)page.StatusCode });

@@ -50,6 +50,7 @@ namespace Site
             context.Response.StatusCode = html == null ? 404 : 200;
             var body = Encoding.UTF8.GetBytes("<html><body>" + (html ?? "Not found") + "</body></html>");
             context.Response.ContentType = "text/html; charset=utf-8";
+            context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
         }

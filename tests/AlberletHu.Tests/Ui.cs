@@ -21,7 +21,7 @@ namespace AlberletHu.Tests
             File.WriteAllText(AdsFile, "");
             var site = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Site.exe"), "\"" + AdsFile + "\" 8089") { UseShellExecute = false });
             AppDomain.CurrentDomain.DomainUnload += (s, e) => site.Kill();
-            while (true)
+            for (var tries = 0; tries < 100; tries++)
             {
                 try
                 {

@@ -7,6 +7,9 @@ namespace Obsalin
 {
     public static class Program
     {
+        /// <summary>The session's code, which also names its file.</summary>
+        const string Code = "AlberletHu";
+
         [STAThread]
         static void Main()
         {
@@ -22,10 +25,10 @@ namespace Obsalin
         /// <summary>The session saved beside the program, else a new one.</summary>
         public static AppSession LoadSession()
         {
-            var file = SessionFile("AlberletHu");
+            var file = SessionFile(Code);
             return File.Exists(file)
                 ? JsonConvert.DeserializeObject<AppSession>(File.ReadAllText(file))
-                : new AppSession("AlberletHu", "alberlet.hu", new AppSettings());
+                : new AppSession(Code, "alberlet.hu", new AppSettings());
         }
     }
 }

@@ -2,6 +2,7 @@ using Obsalin;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Obsalin
@@ -125,24 +126,28 @@ namespace Obsalin
                 }
 
                 _tab = 3;
+                // Read first, so a wrong interval leaves the settings below unchanged.
+                var intervals = new[] { this.IntervalListMin, this.IntervalListMax, this.IntervalNextPageMin, this.IntervalNextPageMax, this.IntervalDetailMin, this.IntervalDetailMax }.Select(t => Convert.ToInt32(t.Text)).ToArray();
                 Session.Cfg.Username = this.Username.Text;
                 Session.Cfg.Password = this.Password.Text.EncryptRSA(ssn(""));
                 Session.Cfg.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(this.IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(this.IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(this.IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(this.IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(this.IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(this.IntervalDetailMax.Text);
+                Session.Cfg.IntervalListMin = intervals[0];
+                Session.Cfg.IntervalListMax = intervals[1];
+                Session.Cfg.IntervalNextPageMin = intervals[2];
+                Session.Cfg.IntervalNextPageMax = intervals[3];
+                Session.Cfg.IntervalDetailMin = intervals[4];
+                Session.Cfg.IntervalDetailMax = intervals[5];
 
                 Session.Cfg.FilterUrls = this.FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 var s = string.Format(ssn("ҫҙҎҝӘҋҝҌҌґҖҟӘҋҌҝ҈Ә҃ӈ҅ӘӂӘ҃Ӊ҅"), _tab, ex.Message);
                 App.Debug(s, ssn("瑊瑭瑥瑬"));
+                MessageBox.Show(this, s);
+                this.DialogResult = DialogResult.None;
             }
         }  
 

@@ -72,7 +72,12 @@ namespace AlberletHu.Tests
                 form.Find<TextBox>("IntervalDetailMax").Text = "nine";
                 var console = new StringWriter();
                 Console.SetOut(console);
+                Form told = form;
+                form.BeginInvoke((Action)(() => (told = Application.OpenForms.Cast<Form>().Last()).Close()));
                 form.Find<Button>("btnOK").PerformClick();
+                Assert.NotSame(form, told);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Assert.Equal("anna", main.Session.Cfg.Username);
                 Assert.Equal(9, main.Session.Cfg.IntervalDetailMax);
                 Assert.NotEqual("", console.ToString());
             }

@@ -21,6 +21,8 @@ namespace Obsalin
     {
         public AppSession Session;
         private static readonly Random random = new Random();
+        /// <summary>Counts the runs, so a run stopped and followed by a new one ends at its next page.</summary>
+        private int run;
         private readonly string site = System.Configuration.ConfigurationManager.AppSettings["Site"];
 
         public FrmAlberletHu(AppSession session)
@@ -89,6 +91,7 @@ namespace Obsalin
         /// <summary>Takes the ads' links from the list pages, then the advertisers from the ad pages.</summary>
         async void GetDetail()
         {
+            var me = ++run;
             var cfg = Session.Cfg;
             var context = BrowsingContext.New(Configuration.Default.WithDefaultLoader());
             try
@@ -100,7 +103,7 @@ namespace Obsalin
                     bool first = Session.Page == 1;
                     var list = await OpenPage(context, site + "/" + Session.Category + "?page=" + Session.Page,
                         first ? cfg.IntervalListMin : cfg.IntervalNextPageMin, first ? cfg.IntervalListMax : cfg.IntervalNextPageMax);
-                    if (!Session.IsProcessing) return;
+                    if (!Session.IsProcessing || me != run) return;
                     var ads = list.QuerySelectorAll<IHtmlAnchorElement>("a.ad").ToList();
                     if (ads.Count == 0) break;
                     foreach (var ad in ads.Take(Session.TargetLimit - Session.Targets.Count))
@@ -112,7 +115,7 @@ namespace Obsalin
                 foreach (var target in Session.Targets)
                 {
                     var page = await OpenPage(context, target.Url, cfg.IntervalDetailMin, cfg.IntervalDetailMax);
-                    if (!Session.IsProcessing) return;
+                    if (!Session.IsProcessing || me != run) return;
                     if (page.StatusCode != HttpStatusCode.OK)
                     {
                         Session.Logs.Add(new Log { Time = DateTime.Now, Url = target.Url, Status = (int)page.StatusCode });
@@ -131,7 +134,7 @@ namespace Obsalin
             {
                 App.Debug(ex.Message, "Error");
             }
-            if (Session.IsProcessing) ShowIdleState();
+            if (Session.IsProcessing && me == run) ShowIdleState();
         }
     }
 }

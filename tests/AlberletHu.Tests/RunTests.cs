@@ -52,10 +52,10 @@ namespace AlberletHu.Tests
         [Fact]
         public void StopEndsTheRunAtOnce()
         {
-            Ui.Ads("Flat A|Anna|+36 1");
+            Ui.Ads("Flat A|Anna|+36 1", "Flat B|Béla|+36 2");
             using (var main = Ui.Open(s => Ui.Intervals(s, 1)))
             {
-                Start(main, 1);
+                Start(main, 2);
                 Application.DoEvents();
                 var button = main.Find<Button>("BtnProses");
                 Assert.Equal("Stop", button.Text);
@@ -64,6 +64,12 @@ namespace AlberletHu.Tests
                 Assert.False(main.Find<ProgressBar>("Progres").Visible);
                 Ui.Until(() => false, 3000);
                 Assert.Empty(main.Session.Results);
+
+                button.PerformClick();
+                button.PerformClick();
+                button.PerformClick();
+                Assert.True(Ui.Until(() => !main.Session.IsProcessing));
+                Assert.Equal(new[] { "Anna", "Béla" }, main.Session.Results.Select(l => l.Name));
             }
         }
     }

@@ -57,8 +57,7 @@ namespace Obsalin
             this.FilterUrls.Multiline = true;
             this.FilterUrls.Height = 300;
             this.FilterUrls.ScrollBars = ScrollBars.Vertical;
-            this.BtnReset = this.Add<UISymbolButton>("BtnReset", 8, 404, 130);
-            this.BtnReset.Height = 28;
+            this.BtnReset = this.Add<UISymbolButton>("BtnReset", 8, 404, 130, 28);
             this.BtnReset.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.PhoneFormat.Items.AddRange(new object[] { "+36 (20) 123-4567", "06 20 123 4567", "+36201234567" });
             this.PhoneFormat.SelectedIndexChanged += new EventHandler(this.PhoneFormat_SelectedIndexChanged);

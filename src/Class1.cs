@@ -24,193 +24,193 @@ namespace Obsalin
 		{
 			get
 			{
-				return mp;
+				return phoneFormat;
 			}
 
 			set
 			{
-				mp = value;
+				phoneFormat = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string mp;
+		private string phoneFormat;
 
 		public string FilterPhoneInitial
 		{
 			get
 			{
-				return mq;
+				return filterPhoneInitial;
 			}
 
 			set
 			{
-				mq = value;
+				filterPhoneInitial = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string mq;
+		private string filterPhoneInitial;
 
 		public string Username
 		{
 			get
 			{
-				return mr;
+				return username;
 			}
 
 			set
 			{
-				mr = value;
+				username = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string mr;
+		private string username;
 
 		public string Password
 		{
 			get
 			{
-				return ms;
+				return password;
 			}
 
 			set
 			{
-				ms = value;
+				password = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string ms;
+		private string password;
 
 		public bool IsSaveOnlyHasPhone
 		{
 			get
 			{
-				return mt;
+				return isSaveOnlyHasPhone;
 			}
 
 			set
 			{
-				mt = value;
+				isSaveOnlyHasPhone = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool mt;
+		private bool isSaveOnlyHasPhone;
 
 		public int IntervalListMin
 		{
 			get
 			{
-				return mu;
+				return intervalListMin;
 			}
 
 			set
 			{
-				mu = value;
+				intervalListMin = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int mu;
+		private int intervalListMin;
 
 		public int IntervalListMax
 		{
 			get
 			{
-				return mv;
+				return intervalListMax;
 			}
 
 			set
 			{
-				mv = value;
+				intervalListMax = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int mv;
+		private int intervalListMax;
 
 		public int IntervalNextPageMin
 		{
 			get
 			{
-				return mw;
+				return intervalNextPageMin;
 			}
 
 			set
 			{
-				mw = value;
+				intervalNextPageMin = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int mw;
+		private int intervalNextPageMin;
 
 		public int IntervalNextPageMax
 		{
 			get
 			{
-				return mx;
+				return intervalNextPageMax;
 			}
 
 			set
 			{
-				mx = value;
+				intervalNextPageMax = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int mx;
+		private int intervalNextPageMax;
 
 		public int IntervalDetailMin
 		{
 			get
 			{
-				return my;
+				return intervalDetailMin;
 			}
 
 			set
 			{
-				my = value;
+				intervalDetailMin = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int my;
+		private int intervalDetailMin;
 
 		public int IntervalDetailMax
 		{
 			get
 			{
-				return mz;
+				return intervalDetailMax;
 			}
 
 			set
 			{
-				mz = value;
+				intervalDetailMax = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int mz;
+		private int intervalDetailMax;
 
 		public string FilterUrls
 		{
 			get
 			{
-				return na;
+				return filterUrls;
 			}
 
 			set
 			{
-				na = value;
+				filterUrls = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string na;
+		private string filterUrls;
 	}
 
 	public class OlxUser
@@ -219,17 +219,17 @@ namespace Obsalin
 		{
 			get
 			{
-				return nb;
+				return userData;
 			}
 
 			set
 			{
-				nb = value;
+				userData = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxUserData nb;
+		private OlxUserData userData;
 	}
 
 	public class OlxUserData
@@ -238,240 +238,240 @@ namespace Obsalin
 		{
 			get
 			{
-				return nc;
+				return userAbout;
 			}
 
 			set
 			{
-				nc = value;
+				userAbout = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string nc;
+		private string userAbout;
 
 		public bool anonymous
 		{
 			get
 			{
-				return nd;
+				return isAnonymous;
 			}
 
 			set
 			{
-				nd = value;
+				isAnonymous = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool nd;
+		private bool isAnonymous;
 
 		public bool has_phone
 		{
 			get
 			{
-				return ne;
+				return hasPhone;
 			}
 
 			set
 			{
-				ne = value;
+				hasPhone = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool ne;
+		private bool hasPhone;
 
 		public int id
 		{
 			get
 			{
-				return nf;
+				return userId;
 			}
 
 			set
 			{
-				nf = value;
+				userId = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int nf;
+		private int userId;
 
 		public OlxUserImages[] images
 		{
 			get
 			{
-				return ng;
+				return userImages;
 			}
 
 			set
 			{
-				ng = value;
+				userImages = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxUserImages[] ng;
+		private OlxUserImages[] userImages;
 
 		public bool is_banned
 		{
 			get
 			{
-				return nh;
+				return isBanned;
 			}
 
 			set
 			{
-				nh = value;
+				isBanned = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool nh;
+		private bool isBanned;
 
 		public bool is_business
 		{
 			get
 			{
-				return ni;
+				return isBusiness;
 			}
 
 			set
 			{
-				ni = value;
+				isBusiness = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool ni;
+		private bool isBusiness;
 
 		public bool is_phone_visible
 		{
 			get
 			{
-				return nj;
+				return isPhoneVisible;
 			}
 
 			set
 			{
-				nj = value;
+				isPhoneVisible = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool nj;
+		private bool isPhoneVisible;
 
 		public string lang
 		{
 			get
 			{
-				return nk;
+				return userLang;
 			}
 
 			set
 			{
-				nk = value;
+				userLang = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string nk;
+		private string userLang;
 
 		public object locations
 		{
 			get
 			{
-				return nl;
+				return userLocations;
 			}
 
 			set
 			{
-				nl = value;
+				userLocations = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private object nl;
+		private object userLocations;
 
 		public string name
 		{
 			get
 			{
-				return nm;
+				return userName;
 			}
 
 			set
 			{
-				nm = value;
+				userName = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string nm;
+		private string userName;
 
 		public bool name_provided
 		{
 			get
 			{
-				return nn;
+				return nameProvided;
 			}
 
 			set
 			{
-				nn = value;
+				nameProvided = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool nn;
+		private bool nameProvided;
 
 		public string phone
 		{
 			get
 			{
-				return no;
+				return userPhone;
 			}
 
 			set
 			{
-				no = value;
+				userPhone = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string no;
+		private string userPhone;
 
 		public OlxShowroomAddress showroom_address
 		{
 			get
 			{
-				return np;
+				return showroomAddress;
 			}
 
 			set
 			{
-				np = value;
+				showroomAddress = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxShowroomAddress np;
+		private OlxShowroomAddress showroomAddress;
 
 		public string verification_status
 		{
 			get
 			{
-				return nq;
+				return verificationStatus;
 			}
 
 			set
 			{
-				nq = value;
+				verificationStatus = value;
 			}
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string nq;
+		private string verificationStatus;
 	}
 }

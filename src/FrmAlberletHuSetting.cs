@@ -9,7 +9,7 @@ namespace Obsalin
 {
     public partial class FrmAlberletHuSetting : UIEditForm
     {
-        private bool SdhInit = false;
+        private bool IsLoaded = false;
 
         private AppSession Session;
         private System.ComponentModel.IContainer components = null;
@@ -21,14 +21,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblTo1;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblTo2;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblTo3;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
@@ -50,7 +50,7 @@ namespace Obsalin
 
         public FrmAlberletHuSetting(AppSession session)
         {
-            SdhInit = false;
+            IsLoaded = false;
             InitializeComponent();
             Session = session;
             this.TabOptions.BackColor = this.BackColor;
@@ -63,20 +63,19 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         private void FrmAlberletHuSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
-            this.SdhInit = true;
+            this.IsLoaded = true;
             this.SetFilterPhoneInitial();
         }
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var d = new AppSettings();
-            this.SetCfg(d);
+            this.SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -119,8 +118,7 @@ namespace Obsalin
                     this.IntervalDetailMax.Text = ssn("闼");
                 }
 
-                string _right = this.FilterUrls.Text.Right(1);
-                if (_right == ssn("\uF76D"))
+                if (this.FilterUrls.Text.Right(1) == ssn("\uF76D"))
                 {
                     this.FilterUrls.Text = this.FilterUrls.Text.Left(this.FilterUrls.Text.Length - 1);
                 }
@@ -153,7 +151,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         public void SetCfg(AppSettings cfg)
@@ -196,24 +194,24 @@ namespace Obsalin
         }
         public void SetFilterPhoneInitial()
         {
-            string _q4 = ssn("ѶѫѯѥХХ");
+            string _info = ssn("ѶѫѯѥХХ");
             try
             {
                 this.FilterPhoneInitial.Text = this.FilterPhoneInitial.Text.Replace(ssn("닡"), "");
                 Session.Cfg.FilterPhoneInitial = this.FilterPhoneInitial.Text;
                 if (string.IsNullOrEmpty(this.PhoneFormat.Text) == false && string.IsNullOrEmpty(this.FilterPhoneInitial.Text) == false)
                 {
-                    var _1 = this.PhoneFormat.Text.GetBetween(ssn("ﭟ"), ssn("廬"));
+                    var _code = this.PhoneFormat.Text.GetBetween(ssn("ﭟ"), ssn("廬"));
 
                     if (string.IsNullOrEmpty(this.FilterPhoneInitial.Text) == false)
                     {
-                        var _ss = this.FilterPhoneInitial.Text.Split(ssn("ᔛ"), StringSplitOptions.None);
-                        var _se = new List<string>();
-                        foreach (var _s in _ss)
+                        var _prefixes = this.FilterPhoneInitial.Text.Split(ssn("ᔛ"), StringSplitOptions.None);
+                        var _samples = new List<string>();
+                        foreach (var _prefix in _prefixes)
                         {
-                            _se.Add(_1 + _s + ssn("㐨㐨"));
+                            _samples.Add(_code + _prefix + ssn("㐨㐨"));
                         }
-                        _q4 = string.Join(ssn("\uf2fb\uf2f7"), _se);
+                        _info = string.Join(ssn("\uf2fb\uf2f7"), _samples);
                     }
                 }
             }
@@ -222,7 +220,7 @@ namespace Obsalin
                 App.Debug(ssn("") + ex.Message, ssn("蝄蝳蝳蝮蝳"));
             }
 
-            this.FilterPhoneInitialInfo.Text = _q4 + ssn("誺誴") + BaseConfig<CT>.Current.PhoneInitial;
+            this.FilterPhoneInitialInfo.Text = _info + ssn("誺誴") + BaseConfig<CT>.Current.PhoneInitial;
         }
         protected override void Dispose(bool disposing)
         {

@@ -37,8 +37,7 @@ namespace Obsalin
         {
             if (String.IsNullOrEmpty(Session.Cfg.FilterUrls) == false)
             {
-                string[] splitData = Session.Cfg.FilterUrls.Split("|", StringSplitOptions.None);
-                Browser.InitFilterUrl(splitData, CoreWebView2WebResourceContext.All);
+                Browser.InitFilterUrl(Session.Cfg.FilterUrls.Split("|", StringSplitOptions.None), CoreWebView2WebResourceContext.All);
             }
         }
         void ShowIdleState()

@@ -92,6 +92,7 @@ namespace Obsalin
         async void GetDetail()
         {
             var me = ++run;
+            bool Stopped() => !Session.IsProcessing || me != run;
             var cfg = Session.Cfg;
             var context = BrowsingContext.New(Configuration.Default.WithDefaultLoader());
             try
@@ -103,7 +104,7 @@ namespace Obsalin
                     bool first = Session.Page == 1;
                     var list = await OpenPage(context, site + "/" + Session.Category + "?page=" + Session.Page,
                         first ? cfg.IntervalListMin : cfg.IntervalNextPageMin, first ? cfg.IntervalListMax : cfg.IntervalNextPageMax);
-                    if (!Session.IsProcessing || me != run) return;
+                    if (Stopped()) return;
                     var ads = list.QuerySelectorAll<IHtmlAnchorElement>("a.ad").ToList();
                     if (ads.Count == 0) break;
                     foreach (var ad in ads.Take(Session.TargetLimit - Session.Targets.Count))
@@ -115,7 +116,7 @@ namespace Obsalin
                 foreach (var target in Session.Targets)
                 {
                     var page = await OpenPage(context, target.Url, cfg.IntervalDetailMin, cfg.IntervalDetailMax);
-                    if (!Session.IsProcessing || me != run) return;
+                    if (Stopped()) return;
                     if (page.StatusCode != HttpStatusCode.OK)
                     {
                         Session.Logs.Add(new Log { Time = DateTime.Now, Url = target.Url, Status = (int)page.StatusCode });
@@ -134,7 +135,7 @@ namespace Obsalin
             {
                 App.Debug(ex.Message, "Error");
             }
-            if (Session.IsProcessing && me == run) ShowIdleState();
+            if (!Stopped()) ShowIdleState();
         }
     }
 }
